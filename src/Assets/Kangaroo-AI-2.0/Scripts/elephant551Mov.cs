@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class elephant551Mov : MonoBehaviour {
+
+	
+	
+	int level2;
+	// Use this for initialization
+	void Start () {
+		
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		level2 = PlayerPrefs.GetInt("levelopen");
+		
+		if (level2 != 5)  
+		{
+			
+			Destroy(gameObject);
+			
+			
+		}
+		
+		
+		
+		
+		
+		
+		
+	}
+}

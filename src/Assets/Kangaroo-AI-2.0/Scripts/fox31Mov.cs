@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class fox31Mov : MonoBehaviour {
+
+	
+	public int level2;
+	// Use this for initialization
+	void Start () {
+		
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		level2 = PlayerPrefs.GetInt("levelopen");
+		
+		if (level2 != 3)  
+		{
+			
+			Destroy(gameObject);
+			
+			
+		}
+		
+		
+		if(AS_BulletHiter.die == 7){
+			
+			GetComponent<SWS.splineMove>().Stop();
+			animation.Play("death",PlayMode.StopAll);
+			Destroy(gameObject,2.2f);
+			
+		}
+		
+		
+	}
+}

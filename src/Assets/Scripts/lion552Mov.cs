@@ -1,0 +1,36 @@
+using UnityEngine;
+using SWS;
+
+public class lion552Mov : MonoBehaviour {
+ private int level2;
+ void Start () {
+
+	    Invoke("enable",2.5f);	    
+}   
+
+void Update () {
+
+
+level2 = PlayerPrefs.GetInt("levelopen");
+ if(level2 != 5)
+{   
+
+Destroy(gameObject);
+
+}
+
+
+        if (AS_BulletHiter.die == 20) {
+
+
+            GetComponent<splineMove>().Stop();
+            animation.Play("death", PlayMode.StopAll);
+          Destroy(gameObject,2.2f);
+        }
+    }
+public void enable()
+{
+GetComponent<splineMove>().enabled = true;
+
+}
+}

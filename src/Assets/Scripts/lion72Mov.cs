@@ -1,0 +1,49 @@
+using UnityEngine;
+using SWS;
+
+public class lion72Mov : MonoBehaviour {
+ private int level2;
+public static int attacking;
+ void Start () {
+attacking = 0;
+	    Invoke("enable",2.5f);	    
+}   
+
+void Update () {
+
+
+level2 = PlayerPrefs.GetInt("levelopen");
+ if(level2 != 7)
+{   
+
+Destroy(gameObject);
+
+}
+
+
+        if (AS_BulletHiter.die == 24) {
+
+
+            GetComponent<splineMove>().Stop();
+            animation.Play("death", PlayMode.StopAll);
+          Destroy(gameObject,2.2f);
+        }
+    }
+public void enable()
+{
+GetComponent<splineMove>().enabled = true;
+collider.isTrigger = true;
+}
+
+
+void OnTriggerEnter (Collider other) {
+   if(other.gameObject.name == "rhino71")
+        {
+
+        animation.Play("bite", PlayMode.StopAll);
+        GetComponent<splineMove>().Stop();
+        attacking = 1;
+        }
+    
+}
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+using SWS;
+
+public class zebra51Mov : MonoBehaviour {
+ private int level2;
+private bool check;
+ void Start () {
+
+ check = true;
+		    
+}   
+
+void Update () {
+
+
+level2 = PlayerPrefs.GetInt("levelopen");
+ if(level2 != 6)
+{   
+
+Destroy(gameObject);
+
+}
+            if(wolf52Mov.attacking == 1 && check){
+                check = false;
+                animation.Play("death", PlayMode.StopAll);
+                GetComponent<splineMove>().Stop();
+            }
+}
+}
