@@ -8,7 +8,7 @@ void Start () {
 
 void Update () {
 	
-	 level2 = PlayerPrefs.GetInt("level2");
+	 level2 = PlayerPrefs.GetInt("levelopen");
   if(level2 != 18)
     {   
       Destroy(gameObject);

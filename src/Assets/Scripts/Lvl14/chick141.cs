@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class chvck141 : MonoBehaviour
+public class chick141 : MonoBehaviour
 {
     private int level2;
 

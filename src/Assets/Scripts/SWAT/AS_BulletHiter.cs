@@ -367,7 +367,7 @@ public class AS_BulletHiter : MonoBehaviour
 		{
 			audio.PlayOneShot(animalSound[0]);	
 		}
-		if(hit.collider.name == "wolf21" || hit.collider.name == "stag41")
+		if(hit.collider.name == "stag41")
 		{
 			Instantiate(spark[Random.Range(0,1)],hit.point,Quaternion.identity);
 			die=50;
