@@ -100,11 +100,7 @@ namespace UnityEngine
         public Collider collider => GetComponent<Collider>();
         public AudioSource audio => GetComponent<AudioSource>();
 
-        public override string name
-        {
-            get => gameObject.name;
-            set => gameObject.name = value;
-        }
+        public override string name => gameObject.name;
 
         public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
     }

@@ -38,11 +38,11 @@ namespace UnityEngine
     {
     }
 
-    public enum Space { World, Self }
+    public enum Space { World }
 
-    public enum PlayMode { StopSameLayer, StopAll }
+    public enum PlayMode { StopAll }
 
-    public enum WrapMode { Default, Once }
+    public enum WrapMode { Once }
 
-    public enum KeyCode { None, Escape = 27 }
+    public enum KeyCode { Escape = 27 }
 }
