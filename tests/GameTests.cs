@@ -149,6 +149,11 @@ public class GameTests
         Run("play 19", "shoot lion191", "shoot lion192", "shoot lion193", "shoot lion194", "shoot lion195", "wait 3.1", "click btnnext");
         Assert.True(Hud.levelcompletelastlvl.active);
         Assert.Equal(20, PlayerPrefs.GetInt("level2"));
+
+        Run("play 1", "wait 36", "shoot 1stag1", "shoot 1stag1", "shoot 1stag2", "shoot 1stag2", "wait 4");
+        Assert.True(Hud.levelcompletedialog.active);
+        Assert.False(Hud.levelFaileddialog.active);
+        Assert.Equal("2 / 2", Hud.animalCounter.text);
     }
 
     [Fact]

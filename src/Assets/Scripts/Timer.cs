@@ -520,16 +520,16 @@ public class Timer : MonoBehaviour
 
     public void en()
     {
-        level2 = level2 + 1;
-        if (PlayerPrefs.GetInt("level2") > level2)
+        int nextLevel = level2 + 1;
+        if (PlayerPrefs.GetInt("level2") > nextLevel)
         {
             PlayerPrefs.SetInt("level2", PlayerPrefs.GetInt("level2"));
-            PlayerPrefs.SetInt("levelopen", level2);
+            PlayerPrefs.SetInt("levelopen", nextLevel);
         }
         else
         {
-            PlayerPrefs.SetInt("level2", level2);
-            PlayerPrefs.SetInt("levelopen", level2);
+            PlayerPrefs.SetInt("level2", nextLevel);
+            PlayerPrefs.SetInt("levelopen", nextLevel);
         }
         AdsManager.Instance.ShowInterstitial();
         levelComp = true;
