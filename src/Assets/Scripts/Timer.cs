@@ -206,7 +206,7 @@ public class Timer : MonoBehaviour
             timeLeft -= Time.deltaTime;
         }
 
-        timerText.text = string.Empty + ((int) timeLeft);
+        timerText.text = ((int) timeLeft).ToString();
 
         if (timeLeft < 1)
         {
@@ -308,12 +308,12 @@ public class Timer : MonoBehaviour
         }
         gift = PlayerPrefs.GetInt("gift");
         score = PlayerPrefs.GetInt("score");
-        scoreText.text = string.Empty + (score);
+        scoreText.text = score.ToString();
 
-        animalCounter.text = string.Empty + (gift);
+        animalCounter.text = gift.ToString();
         if (level2 == 1)
         {
-            animalCounter.text = string.Empty + (gift) + " / 2";
+            animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
                 Invoke("en", 3f);
@@ -321,7 +321,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 2)
         {
-            animalCounter.text = string.Empty + (gift) + " / 3";
+            animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
                 Invoke("en", 3f);
@@ -329,7 +329,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 3)
         {
-            animalCounter.text = string.Empty + (gift) + " / 5";
+            animalCounter.text = gift + " / 5";
             if (gift == 5)
             {
                 Invoke("en", 3f);
@@ -337,7 +337,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 4)
         {
-            animalCounter.text = string.Empty + (gift) + " / 6";
+            animalCounter.text = gift + " / 6";
             if (gift == 6)
             {
                 Invoke("en", 3f);
@@ -345,7 +345,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 6)
         {
-            animalCounter.text = string.Empty + (gift) + " / 3";
+            animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
                 Invoke("en", 3f);
@@ -353,7 +353,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 5)
         {
-            animalCounter.text = string.Empty + (gift) + " / 3";
+            animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
                 Invoke("en", 3f);
@@ -361,7 +361,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 7)
         {
-            animalCounter.text = string.Empty + (gift) + " / 3";
+            animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
                 Invoke("en", 3f);
@@ -369,7 +369,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 8)
         {
-            animalCounter.text = string.Empty + (gift) + " / 2";
+            animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
                 Invoke("en", 3f);
@@ -377,7 +377,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 9)
         {
-            animalCounter.text = string.Empty + (gift) + " / 3";
+            animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
                 Invoke("en", 3f);
@@ -385,7 +385,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 10)
         {
-            animalCounter.text = string.Empty + (gift) + " / 3";
+            animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
                 Invoke("en", 3f);
@@ -393,7 +393,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 11)
         {
-            animalCounter.text = string.Empty + (gift) + " / 2";
+            animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
                 Invoke("en", 3f);
@@ -401,7 +401,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 12)
         {
-            animalCounter.text = string.Empty + (gift) + " / 2";
+            animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
                 Invoke("en", 3f);
@@ -409,7 +409,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 13)
         {
-            animalCounter.text = string.Empty + (gift) + " / 4";
+            animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
                 Invoke("en", 3f);
@@ -417,7 +417,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 14)
         {
-            animalCounter.text = string.Empty + (gift) + " / 2";
+            animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
                 Invoke("en", 3f);
@@ -425,7 +425,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 15)
         {
-            animalCounter.text = string.Empty + (gift) + " / 4";
+            animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
                 Invoke("en", 3f);
@@ -433,7 +433,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 16)
         {
-            animalCounter.text = string.Empty + (gift) + " / 2";
+            animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
                 Invoke("en", 3f);
@@ -441,7 +441,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 17)
         {
-            animalCounter.text = string.Empty + (gift) + " / 4";
+            animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
                 Invoke("en", 3f);
@@ -449,7 +449,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 18)
         {
-            animalCounter.text = string.Empty + (gift) + " / 4";
+            animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
                 Invoke("en", 3f);
@@ -457,7 +457,7 @@ public class Timer : MonoBehaviour
         }
         else if (level2 == 19)
         {
-            animalCounter.text = string.Empty + (gift) + " / 5";
+            animalCounter.text = gift + " / 5";
             if (gift == 5)
             {
                 Invoke("en", 3f);
@@ -513,7 +513,7 @@ public class Timer : MonoBehaviour
         }
         else
         {
-            Application.LoadLevel("Scene" +" "+ 1);
+            Application.LoadLevel("Scene 1");
             Time.timeScale = 1;
         }
     }
