@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public class Timer : MonoBehaviour
 {
-    private int w, h, aa;
+    private int w, h, failedAds;
     private int animals;
     private float timeLeft;
     public GUIStyle text, giftStyle, scoreStyle;
@@ -31,7 +31,7 @@ public class Timer : MonoBehaviour
         h = Screen.height;
         gift = 0;
         score = 0;
-        aa = 0;
+        failedAds = 0;
 
         PlayerPrefs.SetInt("gift", gift);
         PlayerPrefs.SetInt("score", score);
@@ -167,7 +167,7 @@ public class Timer : MonoBehaviour
 
 
 
-        if (AS_BulletHiter.gameOv)
+        if (AS_BulletHiter.gameOver)
         {
             timeEnd = true;
         }
@@ -316,7 +316,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 2)
@@ -324,7 +324,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 3)
@@ -332,7 +332,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 5";
             if (gift == 5)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 4)
@@ -340,7 +340,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 6";
             if (gift == 6)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 6)
@@ -348,7 +348,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 5)
@@ -356,7 +356,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 7)
@@ -364,7 +364,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 8)
@@ -372,7 +372,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 9)
@@ -380,7 +380,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 10)
@@ -388,7 +388,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 3";
             if (gift == 3)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 11)
@@ -396,7 +396,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 12)
@@ -404,7 +404,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 13)
@@ -412,7 +412,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 14)
@@ -420,7 +420,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 15)
@@ -428,7 +428,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 16)
@@ -436,7 +436,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 2";
             if (gift == 2)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 17)
@@ -444,7 +444,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 18)
@@ -452,7 +452,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 4";
             if (gift == 4)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
         else if (level2 == 19)
@@ -460,7 +460,7 @@ public class Timer : MonoBehaviour
             animalCounter.text = gift + " / 5";
             if (gift == 5)
             {
-                Invoke("en", 3f);
+                Invoke("completeLevel", 3f);
             }
         }
     }
@@ -518,7 +518,7 @@ public class Timer : MonoBehaviour
         }
     }
 
-    public void en()
+    public void completeLevel()
     {
         int nextLevel = level2 + 1;
         if (PlayerPrefs.GetInt("level2") > nextLevel)
@@ -541,10 +541,10 @@ public class Timer : MonoBehaviour
         {
             Time.timeScale = 0f;
             AudioListener.pause = true;
-            if (aa == 0)
+            if (failedAds == 0)
             {
                 AdsManager.Instance.ShowInterstitial();
-                aa = 1;
+                failedAds = 1;
             }
             levelFaileddialog.SetActive(true);
             map.SetActive(false);

@@ -14,7 +14,7 @@ public class Controller3 : MonoBehaviour {
 		
 		
 		
-		InvokeRepeating("ActivateZebra", 15f,3.3333333e+18f);
+		InvokeRepeating("ActivateElephantAndBear", 15f,3.3333333e+18f);
 		
 	}
 	
@@ -28,7 +28,7 @@ public class Controller3 : MonoBehaviour {
 		
 	}
 	
-	void ActivateZebra()
+	void ActivateElephantAndBear()
 		
 	{
 		elephant31.active = true;

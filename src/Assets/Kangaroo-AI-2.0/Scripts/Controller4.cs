@@ -10,7 +10,7 @@ public class Controller4 : MonoBehaviour {
 		level2 = PlayerPrefs.GetInt("levelopen");
 		
 		if(level2 == 4){
-			InvokeRepeating("ActivateZebra", 15f,3.3333333e+18f);}
+			InvokeRepeating("ActivateWolf", 15f,3.3333333e+18f);}
 	}
 	
 	// Update is called once per frame
@@ -20,7 +20,7 @@ public class Controller4 : MonoBehaviour {
 		
 	}
 	
-	void ActivateZebra()
+	void ActivateWolf()
 		
 	{
 		wolf41.active = true;

@@ -4,11 +4,11 @@ public class chick172mov : MonoBehaviour {
 
 	int level2;
 	public GameObject newParent;
-	public bool checkk;
+	public bool check;
 	// Use this for initialization
 	void Start () {
 
-		checkk = true;
+		check = true;
 		animation.Play("idleEat");
 		animation["run"].layer = 1;
 		animation["death"].layer = 5;
@@ -30,9 +30,9 @@ public class chick172mov : MonoBehaviour {
 			
 			transform.parent = newParent.transform;
 			
-			if(checkk){
+			if(check){
 			Invoke("enable",5f);
-				checkk =false;}
+				check =false;}
 			
 		}
 

@@ -7,7 +7,7 @@ public class zebra31Mov : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		
-		Invoke("en",15f);
+		Invoke("enable",15f);
 		
 	}
 	
@@ -37,7 +37,7 @@ public class zebra31Mov : MonoBehaviour {
 		
 	}
 
-	public void en(){
+	public void enable(){
 		
 
 		GetComponent<SWS.splineMove>().enabled = true;

@@ -12,10 +12,10 @@ public class AS_BulletHiter : MonoBehaviour
 	public AudioClip[] animalSound;
 	public int gift;
 	public int score;
-	public static bool gameOv;
+	public static bool gameOver;
 	void Awake()
 	{
-		gameOv = false;
+		gameOver = false;
 		startMoving=0;
 		die=0;
 		if(!RootObject)
@@ -25,7 +25,7 @@ public class AS_BulletHiter : MonoBehaviour
 	{
 		if(hit.collider.tag == "GameOverAnimals")
 		{
-			gameOv = true;
+			gameOver = true;
 		}
 		counter=counter+1;
 		
