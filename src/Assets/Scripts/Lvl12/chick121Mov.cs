@@ -2,12 +2,11 @@ using UnityEngine;
 
 public class chick121Mov : MonoBehaviour
 {
-    private int level2, moving;
+    private int level2;
 
     // Use this for initialization
     private void Start()
     {
-        moving = 0;
         animation.Play("idleEat");
         animation["run"].layer = 1;
         animation["death"].layer = 5;
@@ -16,13 +15,11 @@ public class chick121Mov : MonoBehaviour
     // Update is called once per frame
     private void Update()
     {
-        moving = AS_BulletHiter.startMoving;
-
         level2 = PlayerPrefs.GetInt("levelopen");
         if (level2 != 12)
             Destroy(gameObject);
 
-        if (moving == 16)
+        if (AS_BulletHiter.startMoving == 16)
         {
             animation.Play("run");
             GetComponent<SWS.splineMove>().enabled = true;
