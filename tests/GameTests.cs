@@ -176,7 +176,7 @@ public class GameTests
         Run("play 3", "shoot hippo31");
         Assert.True(Hud.levelFaileddialog.active);
 
-        Run("play 8", "touch wolf81 Player", "wait 5");
+        Run("play 8", "touch wolf81 Player", "touch wolf81 Player", "wait 5");
         Assert.InRange(Health, 0.5f, 0.7f);
         Run("shoot wolf81", "shoot wolf81", "wait 20");
         Assert.InRange(Health, 0.5f, 0.7f);

@@ -122,6 +122,9 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour target, string method) =>
             invokes.RemoveAll(i => i.target == target && i.method == method);
 
+        internal static bool IsInvoking(MonoBehaviour target, string method) =>
+            invokes.Any(i => i.target == target && i.method == method);
+
         internal static bool Send(MonoBehaviour target, string message, params object[] args)
         {
             MethodInfo method = target.GetType().GetMethod(message,

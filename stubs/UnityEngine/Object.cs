@@ -119,6 +119,8 @@ namespace UnityEngine
 
         public void CancelInvoke(string methodName) => Host.CancelInvoke(this, methodName);
 
+        public bool IsInvoking(string methodName) => Host.IsInvoking(this, methodName);
+
         public static void print(object message) => Debug.Log(message);
     }
 

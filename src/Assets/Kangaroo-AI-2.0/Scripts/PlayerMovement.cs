@@ -239,40 +239,40 @@ public class PlayerMovement : MonoBehaviour
 		
 		
 		if(other.collider.name == "wolf81"){
-			InvokeRepeating("decreaseHealth2",1f,1.0f);
+			if(!IsInvoking("decreaseHealth2")) InvokeRepeating("decreaseHealth2",1f,1.0f);
 		}
 
 		if(other.collider.name == "lion81"){
-			InvokeRepeating("decreaseHealth",1f,1.0f);
+			if(!IsInvoking("decreaseHealth")) InvokeRepeating("decreaseHealth",1f,1.0f);
 		}
 
 		if(other.collider.name == "wolf91"){
-			InvokeRepeating("decreaseHealth",1f,1.0f);
+			if(!IsInvoking("decreaseHealth")) InvokeRepeating("decreaseHealth",1f,1.0f);
 		}
 		if(other.collider.name == "boar91"){
 		}
 
 		if(other.collider.name == "stag91"){
-			InvokeRepeating("decreaseHealth2",1f,1.0f);
+			if(!IsInvoking("decreaseHealth2")) InvokeRepeating("decreaseHealth2",1f,1.0f);
 		}
 		if(other.collider.name == "rhino91"){
-			InvokeRepeating("decreaseHealth3",1f,1.0f);
+			if(!IsInvoking("decreaseHealth3")) InvokeRepeating("decreaseHealth3",1f,1.0f);
 		}
 		if(other.collider.name == "wolf101"){
-			InvokeRepeating("decreaseHealth",1f,1.0f);
+			if(!IsInvoking("decreaseHealth")) InvokeRepeating("decreaseHealth",1f,1.0f);
 		}
 		
 		if(other.collider.name == "lion101"){
-			InvokeRepeating("decreaseHealth2",1f,1.0f);
+			if(!IsInvoking("decreaseHealth2")) InvokeRepeating("decreaseHealth2",1f,1.0f);
 		}
 		if(other.collider.name == "elephant101"){
-			InvokeRepeating("decreaseHealth3",1f,1.0f);
+			if(!IsInvoking("decreaseHealth3")) InvokeRepeating("decreaseHealth3",1f,1.0f);
 		}
 	}
 
 	void decreaseHealth()
 	{
-		progress.fillAmount -= Time.deltaTime * 4f;
+		progress.fillAmount -= 0.08f;
 		
 		if (progress.fillAmount == 0) {
 			
@@ -282,7 +282,7 @@ public class PlayerMovement : MonoBehaviour
 	}
 	void decreaseHealth2()
 	{
-		progress.fillAmount -= Time.deltaTime * 4f;
+		progress.fillAmount -= 0.08f;
 		
 		if (progress.fillAmount == 0) {
 			
@@ -292,7 +292,7 @@ public class PlayerMovement : MonoBehaviour
 	}
 	void decreaseHealth3()
 	{
-		progress.fillAmount -= Time.deltaTime * 4f;
+		progress.fillAmount -= 0.08f;
 		
 		if (progress.fillAmount == 0) {
 			

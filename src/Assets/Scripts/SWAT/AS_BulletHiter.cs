@@ -951,6 +951,7 @@ public class AS_BulletHiter : MonoBehaviour
 		GameObject hitSoundObj = new GameObject("SoundHit");
 		hitSoundObj.AddComponent<AS_SoundOnHit>();
 		GameObject hitAudio = (GameObject)Instantiate(hitSoundObj,point,Quaternion.identity);
+		Destroy(hitSoundObj);
 		
 		hitAudio.GetComponent<AS_SoundOnHit>().Sounds=Sounds;
 		Destroy(hitAudio,3);
